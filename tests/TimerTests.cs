@@ -1,0 +1,166 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace selririx.Tests
+{
+	public class TimerTests : WindowTest
+	{
+		public TimerTests()
+		{
+			Tick(this.Window.Timer2, 6);
+		}
+
+		private PictureBox[] Pictures()
+		{
+			return this.Window.Controls.OfType<PictureBox>().ToArray();
+		}
+
+		private void AssertLit(PictureBox light)
+		{
+			Assert.Equal(new[] { light }, new[] { this.Window.RedLight, this.Window.YellowLight, this.Window.GreenLight }.Where(l => l.Visible));
+		}
+
+		private void StartGame()
+		{
+			this.Window.OnButton.PerformClick();
+			this.Window.StartButton.PerformClick();
+		}
+
+		[Fact]
+		public void On_Off_turns_on_and_off_dropping_a_game_in_progress()
+		{
+			this.Window.OnButton.PerformClick();
+			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
+			Assert.True(this.Window.Light60.Visible);
+			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.ToolStripMenuItem3.Enabled && this.Window.ToolStripMenuItem4.Enabled);
+			this.Window.StartButton.PerformClick();
+			Tick(this.Window.Timer1, 65);
+			this.Window.OnToolStripMenuItem.PerformClick();
+			Assert.Equal("The Virtual Shot Caller - OFF", this.Window.Text);
+			Assert.False(this.Window.Timer1.Enabled);
+			Assert.DoesNotContain(this.Pictures(), p => p.Visible);
+			Assert.False(this.Window.StartToolStripMenuItem.Enabled);
+			StartGame();
+			Tick(this.Window.Timer1);
+			Assert.Equal("00:01 - Running...   www.partytimer.example", this.Window.Text);
+		}
+
+		[Fact]
+		public void Length_switches_only_while_on_and_before_Start()
+		{
+			this.Window.Button100.PerformClick();
+			Assert.False(this.Window.Light100.Visible);
+			this.Window.OnButton.PerformClick();
+			this.Window.ToolStripMenuItem4.PerformClick();
+			Assert.True(this.Window.Light100.Visible);
+			Assert.False(this.Window.Light60.Visible);
+			this.Window.Button60.PerformClick();
+			Assert.True(this.Window.Light60.Visible);
+			Assert.False(this.Window.Light100.Visible);
+			this.Window.StartButton.PerformClick();
+			this.Window.Button100.PerformClick();
+			Assert.False(this.Window.Light100.Visible);
+			Tick(this.Window.Timer1, 3600);
+			Assert.False(this.Window.Timer1.Enabled);
+		}
+
+		[Fact]
+		public void Start_shows_red_and_the_first_digit_and_locks_the_menu_only_while_on()
+		{
+			this.Window.StartButton.PerformClick();
+			Assert.False(this.Window.Timer1.Enabled);
+			Assert.False(this.Window.RedLight.Visible);
+			this.Window.OnButton.PerformClick();
+			this.Window.StartToolStripMenuItem.PerformClick();
+			Assert.True(this.Window.Timer1.Enabled);
+			AssertLit(this.Window.RedLight);
+			Assert.True(this.Window.Minute10.Visible);
+			Assert.False(this.Window.StartToolStripMenuItem.Enabled || this.Window.ToolStripMenuItem3.Enabled || this.Window.ToolStripMenuItem4.Enabled);
+		}
+
+		[Fact]
+		public void Clock_steps_the_lights_title_and_digits()
+		{
+			StartGame();
+			for (int second = 1; second < 60; second++)
+			{
+				Tick(this.Window.Timer1);
+				AssertLit(second < 50 ? this.Window.RedLight : second < 57 ? this.Window.YellowLight : this.Window.GreenLight);
+				if (second == 7)
+				{
+					Assert.Equal("00:07 - Running...   www.partytimer.example", this.Window.Text);
+				}
+			}
+			Assert.Equal("00:59 - DRINK!...   www.partytimer.example", this.Window.Text);
+			Tick(this.Window.Timer1);
+			AssertLit(this.Window.RedLight);
+			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute11, this.Window.RedLight }, this.Pictures().Where(p => p.Visible).OrderBy(p => p.Name));
+			Tick(this.Window.Timer1, 9 * 60 - 5);
+			Assert.Equal("09:55 - Get Ready...   www.partytimer.example", this.Window.Text);
+			Tick(this.Window.Timer1, 5);
+			Assert.Equal("10:00 - Running...   www.partytimer.example", this.Window.Text);
+			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute10, this.Window.Minute21, this.Window.RedLight }, this.Pictures().Where(p => p.Visible).OrderBy(p => p.Name));
+		}
+
+		[Theory]
+		[InlineData(60, 2)]
+		[InlineData(100, 4)]
+		public void Game_ends_after_its_length_having_opened_the_site_every_twenty_minutes(int minutes, int openings)
+		{
+			this.Window.OnButton.PerformClick();
+			(minutes == 100 ? this.Window.Button100 : this.Window.Button60).PerformClick();
+			this.Window.StartButton.PerformClick();
+			Tick(this.Window.Timer1, minutes * 60 - 1);
+			Assert.True(this.Window.Timer1.Enabled);
+			Assert.False(this.Window.Timer3.Enabled);
+			Tick(this.Window.Timer1);
+			Assert.False(this.Window.Timer1.Enabled);
+			Assert.True(this.Window.Timer3.Enabled);
+			Assert.Equal("FINISHED! BUY THE REAL THING AT WWW.PARTYTIMER.EXAMPLE", this.Window.Text);
+			Assert.Equal(openings, this.Openings(openings));
+		}
+
+		[Fact]
+		public void After_the_end_the_lights_flash_and_Start_clears_then_starts_a_new_game()
+		{
+			StartGame();
+			Tick(this.Window.Timer1, 3600);
+			foreach (PictureBox light in new[] { this.Window.RedLight, this.Window.YellowLight, this.Window.GreenLight, this.Window.RedLight })
+			{
+				AssertLit(light);
+				Tick(this.Window.Timer3);
+			}
+			this.Window.StartButton.PerformClick();
+			Assert.False(this.Window.Timer3.Enabled);
+			Assert.False(this.Window.Timer1.Enabled);
+			Assert.Equal(new[] { this.Window.Light60 }, this.Pictures().Where(p => p.Visible));
+			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
+			this.Window.StartButton.PerformClick();
+			Assert.True(this.Window.Timer1.Enabled);
+			AssertLit(this.Window.RedLight);
+			Tick(this.Window.Timer1);
+			Assert.Equal("00:01 - Running...   www.partytimer.example", this.Window.Text);
+		}
+
+		[Fact]
+		public void Unchecked_Show_Time_keeps_the_time_out_of_the_title()
+		{
+			this.Window.TimeInControlBoxToolStripMenuItem.PerformClick();
+			StartGame();
+			Tick(this.Window.Timer1, 58);
+			Assert.Equal("Running...  www.partytimer.example", this.Window.Text);
+		}
+
+		[Fact]
+		public void Sound_choice_leaves_only_that_item_checked()
+		{
+			ToolStripMenuItem[] items = { this.Window.NoneToolStripMenuItem, this.Window.ExclamationToolStripMenuItem, this.Window.AsteriskToolStripMenuItem, this.Window.BeepToolStripMenuItem };
+			foreach (ToolStripMenuItem item in new[] { items[2], items[3], items[0], items[1] })
+			{
+				item.PerformClick();
+				Assert.Equal(new[] { item }, items.Where(i => i.Checked));
+			}
+		}
+	}
+}
