@@ -8,7 +8,12 @@ namespace selririx
 		[STAThread]
 		private static void Main()
 		{
-			Application.Run(new MainWindow());
+			MainWindow window = new MainWindow();
+			// Under Mono, a main form whose handle Application.Run creates, and that disables itself
+			// in Load, stays deaf to the mouse after Timer2 enables it again; made here first, it
+			// takes the enabling back.
+			IntPtr handle = window.Handle;
+			Application.Run(window);
 		}
 	}
 }

@@ -24,7 +24,7 @@ namespace selririx
 				"3. Press Start. Every minute the red light shows for 50 seconds, the yellow light for 7 seconds to get ready, and the green light for the last 3 seconds: drink!" + "\r\n\r\n" +
 				"4. When the game is over the lights flash. Press Start once to clear them, and again to start a new game. On/Off stops a game at any time." + "\r\n\r\n" +
 				"The Buttons menu holds the same buttons. Options: Show Time in Menubar shows the time in the title bar, and Sound chooses the sound played at every minute.";
-			this.ClientSize = new System.Drawing.Size(360, 300);
+			this.ClientSize = new System.Drawing.Size(360, 240);
 			this.Controls.Add(this.Label1);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.MaximizeBox = false;
