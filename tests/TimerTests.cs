@@ -11,9 +11,9 @@ namespace selririx.Tests
 			Tick(this.Window.Timer2, 6);
 		}
 
-		private PictureBox[] Pictures()
+		private PictureBox[] VisiblePictures()
 		{
-			return this.Window.Controls.OfType<PictureBox>().ToArray();
+			return this.Window.Controls.OfType<PictureBox>().Where(p => p.Visible).OrderBy(p => p.Name).ToArray();
 		}
 
 		private void AssertLit(PictureBox light)
@@ -39,7 +39,7 @@ namespace selririx.Tests
 			this.Window.OnToolStripMenuItem.PerformClick();
 			Assert.Equal("The Virtual Shot Caller - OFF", this.Window.Text);
 			Assert.False(this.Window.Timer1.Enabled);
-			Assert.DoesNotContain(this.Pictures(), p => p.Visible);
+			Assert.Empty(this.VisiblePictures());
 			Assert.False(this.Window.StartToolStripMenuItem.Enabled);
 			StartGame();
 			Tick(this.Window.Timer1);
@@ -95,12 +95,12 @@ namespace selririx.Tests
 			Assert.Equal("00:59 - DRINK!...   www.partytimer.example", this.Window.Text);
 			Tick(this.Window.Timer1);
 			AssertLit(this.Window.RedLight);
-			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute11, this.Window.RedLight }, this.Pictures().Where(p => p.Visible).OrderBy(p => p.Name));
+			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute11, this.Window.RedLight }, this.VisiblePictures());
 			Tick(this.Window.Timer1, 9 * 60 - 5);
 			Assert.Equal("09:55 - Get Ready...   www.partytimer.example", this.Window.Text);
 			Tick(this.Window.Timer1, 5);
 			Assert.Equal("10:00 - Running...   www.partytimer.example", this.Window.Text);
-			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute10, this.Window.Minute21, this.Window.RedLight }, this.Pictures().Where(p => p.Visible).OrderBy(p => p.Name));
+			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute10, this.Window.Minute21, this.Window.RedLight }, this.VisiblePictures());
 		}
 
 		[Theory]
@@ -134,7 +134,7 @@ namespace selririx.Tests
 			this.Window.StartButton.PerformClick();
 			Assert.False(this.Window.Timer3.Enabled);
 			Assert.False(this.Window.Timer1.Enabled);
-			Assert.Equal(new[] { this.Window.Light60 }, this.Pictures().Where(p => p.Visible));
+			Assert.Equal(new[] { this.Window.Light60 }, this.VisiblePictures());
 			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
 			this.Window.StartButton.PerformClick();
 			Assert.True(this.Window.Timer1.Enabled);
