@@ -127,6 +127,9 @@ namespace selririx
 						this.Timer3.Enabled = true;
 						this.Finished = 1;
 						this.Started = 0;
+						this.StartToolStripMenuItem.Enabled = true;
+						this.ToolStripMenuItem3.Enabled = true;
+						this.ToolStripMenuItem4.Enabled = true;
 					}
 					if (this.Finished != 1)
 					{

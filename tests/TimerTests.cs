@@ -131,12 +131,15 @@ namespace selririx.Tests
 				AssertLit(light);
 				Tick(this.Window.Timer3);
 			}
-			this.Window.StartButton.PerformClick();
+			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.ToolStripMenuItem3.Enabled && this.Window.ToolStripMenuItem4.Enabled);
+			this.Window.StartToolStripMenuItem.PerformClick();
 			Assert.False(this.Window.Timer3.Enabled);
 			Assert.False(this.Window.Timer1.Enabled);
 			Assert.Equal(new[] { this.Window.Light60 }, this.VisiblePictures());
 			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
-			this.Window.StartButton.PerformClick();
+			this.Window.ToolStripMenuItem4.PerformClick();
+			Assert.True(this.Window.Light100.Visible);
+			this.Window.StartToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.Timer1.Enabled);
 			AssertLit(this.Window.RedLight);
 			Tick(this.Window.Timer1);
