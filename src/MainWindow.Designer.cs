@@ -35,12 +35,12 @@ namespace selririx
 		private System.Windows.Forms.PictureBox _Light60;
 		[AccessedThroughProperty("MenuStrip1")]
 		private System.Windows.Forms.MenuStrip _MenuStrip1;
-		[AccessedThroughProperty("ToolStripMenuItem1")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem1;
-		[AccessedThroughProperty("HelpToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem;
-		[AccessedThroughProperty("HelpToolStripMenuItem1")]
-		private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem1;
+		[AccessedThroughProperty("FileToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _FileToolStripMenuItem;
+		[AccessedThroughProperty("ButtonsToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _ButtonsToolStripMenuItem;
+		[AccessedThroughProperty("OptionsToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _OptionsToolStripMenuItem;
 		[AccessedThroughProperty("Timer2")]
 		private System.Windows.Forms.Timer _Timer2;
 		[AccessedThroughProperty("Minute10")]
@@ -85,18 +85,18 @@ namespace selririx
 		private System.Windows.Forms.PictureBox _Minute20;
 		[AccessedThroughProperty("Minute31")]
 		private System.Windows.Forms.PictureBox _Minute31;
-		[AccessedThroughProperty("ExitToolStripMenuItem3")]
-		private System.Windows.Forms.ToolStripMenuItem _ExitToolStripMenuItem3;
+		[AccessedThroughProperty("ExitToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _ExitToolStripMenuItem;
 		[AccessedThroughProperty("OnToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _OnToolStripMenuItem;
 		[AccessedThroughProperty("StartToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _StartToolStripMenuItem;
-		[AccessedThroughProperty("ToolStripMenuItem3")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem3;
-		[AccessedThroughProperty("ToolStripMenuItem4")]
-		private System.Windows.Forms.ToolStripMenuItem _ToolStripMenuItem4;
-		[AccessedThroughProperty("HelpToolStripMenuItem2")]
-		private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem2;
+		[AccessedThroughProperty("Minutes60ToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _Minutes60ToolStripMenuItem;
+		[AccessedThroughProperty("Minutes100ToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _Minutes100ToolStripMenuItem;
+		[AccessedThroughProperty("HelpToolStripMenuItem")]
+		private System.Windows.Forms.ToolStripMenuItem _HelpToolStripMenuItem;
 		[AccessedThroughProperty("TimeInControlBoxToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _TimeInControlBoxToolStripMenuItem;
 		[AccessedThroughProperty("SoundToolStripMenuItem")]
@@ -148,21 +148,21 @@ namespace selririx
 			Light100 = new System.Windows.Forms.PictureBox();
 			Light60 = new System.Windows.Forms.PictureBox();
 			MenuStrip1 = new System.Windows.Forms.MenuStrip();
-			ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-			ExitToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-			HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			FileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			ButtonsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			OnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			StartToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			ToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-			ToolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
-			HelpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+			Minutes60ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			Minutes100ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			OptionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			TimeInControlBoxToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			SoundToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			NoneToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			ExclamationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			AsteriskToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			BeepToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			HelpToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+			HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			PowerHourToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			Timer2 = new System.Windows.Forms.Timer(components);
@@ -310,7 +310,7 @@ namespace selririx
 			// 
 			// MenuStrip1
 			// 
-			this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {ToolStripMenuItem1, HelpToolStripMenuItem, HelpToolStripMenuItem1, HelpToolStripMenuItem2});
+			this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {FileToolStripMenuItem, ButtonsToolStripMenuItem, OptionsToolStripMenuItem, HelpToolStripMenuItem});
 			this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.MenuStrip1.Name = "MenuStrip1";
 			this.MenuStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
@@ -318,25 +318,25 @@ namespace selririx
 			this.MenuStrip1.TabIndex = 18;
 			this.MenuStrip1.Text = "MenuStrip1";
 			// 
-			// ToolStripMenuItem1
+			// FileToolStripMenuItem
 			// 
-			this.ToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {ExitToolStripMenuItem3});
-			this.ToolStripMenuItem1.Name = "ToolStripMenuItem1";
-			this.ToolStripMenuItem1.Size = new System.Drawing.Size(35, 20);
-			this.ToolStripMenuItem1.Text = "File";
+			this.FileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {ExitToolStripMenuItem});
+			this.FileToolStripMenuItem.Name = "FileToolStripMenuItem";
+			this.FileToolStripMenuItem.Size = new System.Drawing.Size(35, 20);
+			this.FileToolStripMenuItem.Text = "File";
 			// 
-			// ExitToolStripMenuItem3
+			// ExitToolStripMenuItem
 			// 
-			this.ExitToolStripMenuItem3.Name = "ExitToolStripMenuItem3";
-			this.ExitToolStripMenuItem3.Size = new System.Drawing.Size(103, 22);
-			this.ExitToolStripMenuItem3.Text = "Exit";
+			this.ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
+			this.ExitToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+			this.ExitToolStripMenuItem.Text = "Exit";
 			// 
-			// HelpToolStripMenuItem
+			// ButtonsToolStripMenuItem
 			// 
-			this.HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {OnToolStripMenuItem, StartToolStripMenuItem, ToolStripMenuItem3, ToolStripMenuItem4});
-			this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
-			this.HelpToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
-			this.HelpToolStripMenuItem.Text = "Buttons";
+			this.ButtonsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {OnToolStripMenuItem, StartToolStripMenuItem, Minutes60ToolStripMenuItem, Minutes100ToolStripMenuItem});
+			this.ButtonsToolStripMenuItem.Name = "ButtonsToolStripMenuItem";
+			this.ButtonsToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
+			this.ButtonsToolStripMenuItem.Text = "Buttons";
 			// 
 			// OnToolStripMenuItem
 			// 
@@ -351,26 +351,26 @@ namespace selririx
 			this.StartToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
 			this.StartToolStripMenuItem.Text = "Start";
 			// 
-			// ToolStripMenuItem3
+			// Minutes60ToolStripMenuItem
 			// 
-			this.ToolStripMenuItem3.Enabled = false;
-			this.ToolStripMenuItem3.Name = "ToolStripMenuItem3";
-			this.ToolStripMenuItem3.Size = new System.Drawing.Size(119, 22);
-			this.ToolStripMenuItem3.Text = "60";
+			this.Minutes60ToolStripMenuItem.Enabled = false;
+			this.Minutes60ToolStripMenuItem.Name = "Minutes60ToolStripMenuItem";
+			this.Minutes60ToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+			this.Minutes60ToolStripMenuItem.Text = "60";
 			// 
-			// ToolStripMenuItem4
+			// Minutes100ToolStripMenuItem
 			// 
-			this.ToolStripMenuItem4.Enabled = false;
-			this.ToolStripMenuItem4.Name = "ToolStripMenuItem4";
-			this.ToolStripMenuItem4.Size = new System.Drawing.Size(119, 22);
-			this.ToolStripMenuItem4.Text = "100";
+			this.Minutes100ToolStripMenuItem.Enabled = false;
+			this.Minutes100ToolStripMenuItem.Name = "Minutes100ToolStripMenuItem";
+			this.Minutes100ToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+			this.Minutes100ToolStripMenuItem.Text = "100";
 			// 
-			// HelpToolStripMenuItem1
+			// OptionsToolStripMenuItem
 			// 
-			this.HelpToolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {TimeInControlBoxToolStripMenuItem, SoundToolStripMenuItem});
-			this.HelpToolStripMenuItem1.Name = "HelpToolStripMenuItem1";
-			this.HelpToolStripMenuItem1.Size = new System.Drawing.Size(56, 20);
-			this.HelpToolStripMenuItem1.Text = "Options";
+			this.OptionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {TimeInControlBoxToolStripMenuItem, SoundToolStripMenuItem});
+			this.OptionsToolStripMenuItem.Name = "OptionsToolStripMenuItem";
+			this.OptionsToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
+			this.OptionsToolStripMenuItem.Text = "Options";
 			// 
 			// TimeInControlBoxToolStripMenuItem
 			// 
@@ -419,12 +419,12 @@ namespace selririx
 			this.BeepToolStripMenuItem.Size = new System.Drawing.Size(142, 22);
 			this.BeepToolStripMenuItem.Text = "Beep";
 			// 
-			// HelpToolStripMenuItem2
+			// HelpToolStripMenuItem
 			// 
-			this.HelpToolStripMenuItem2.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {PowerHourToolStripMenuItem, AboutToolStripMenuItem});
-			this.HelpToolStripMenuItem2.Name = "HelpToolStripMenuItem2";
-			this.HelpToolStripMenuItem2.Size = new System.Drawing.Size(40, 20);
-			this.HelpToolStripMenuItem2.Text = "Help";
+			this.HelpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {PowerHourToolStripMenuItem, AboutToolStripMenuItem});
+			this.HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
+			this.HelpToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
+			this.HelpToolStripMenuItem.Text = "Help";
 			// 
 			// PowerHourToolStripMenuItem
 			// 
@@ -928,43 +928,43 @@ namespace selririx
 				_MenuStrip1 = value;
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem1
+		internal virtual System.Windows.Forms.ToolStripMenuItem FileToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _ToolStripMenuItem1;
+				return _FileToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				_ToolStripMenuItem1 = value;
+				_FileToolStripMenuItem = value;
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem
+		internal virtual System.Windows.Forms.ToolStripMenuItem ButtonsToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _HelpToolStripMenuItem;
+				return _ButtonsToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				_HelpToolStripMenuItem = value;
+				_ButtonsToolStripMenuItem = value;
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem1
+		internal virtual System.Windows.Forms.ToolStripMenuItem OptionsToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _HelpToolStripMenuItem1;
+				return _OptionsToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				_HelpToolStripMenuItem1 = value;
+				_OptionsToolStripMenuItem = value;
 			}
 		}
 		internal virtual System.Windows.Forms.Timer Timer2
@@ -1261,24 +1261,24 @@ namespace selririx
 				_Minute31 = value;
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem3
+		internal virtual System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _ExitToolStripMenuItem3;
+				return _ExitToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_ExitToolStripMenuItem3 != null)
+				if (_ExitToolStripMenuItem != null)
 				{
-					_ExitToolStripMenuItem3.Click -= ExitToolStripMenuItem3_Click;
+					_ExitToolStripMenuItem.Click -= ExitToolStripMenuItem_Click;
 				}
-				_ExitToolStripMenuItem3 = value;
-				if (_ExitToolStripMenuItem3 != null)
+				_ExitToolStripMenuItem = value;
+				if (_ExitToolStripMenuItem != null)
 				{
-					_ExitToolStripMenuItem3.Click += ExitToolStripMenuItem3_Click;
+					_ExitToolStripMenuItem.Click += ExitToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -1324,59 +1324,59 @@ namespace selririx
 				}
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem3
+		internal virtual System.Windows.Forms.ToolStripMenuItem Minutes60ToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _ToolStripMenuItem3;
+				return _Minutes60ToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_ToolStripMenuItem3 != null)
+				if (_Minutes60ToolStripMenuItem != null)
 				{
-					_ToolStripMenuItem3.Click -= ToolStripMenuItem3_Click;
+					_Minutes60ToolStripMenuItem.Click -= Minutes60ToolStripMenuItem_Click;
 				}
-				_ToolStripMenuItem3 = value;
-				if (_ToolStripMenuItem3 != null)
+				_Minutes60ToolStripMenuItem = value;
+				if (_Minutes60ToolStripMenuItem != null)
 				{
-					_ToolStripMenuItem3.Click += ToolStripMenuItem3_Click;
+					_Minutes60ToolStripMenuItem.Click += Minutes60ToolStripMenuItem_Click;
 				}
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem4
+		internal virtual System.Windows.Forms.ToolStripMenuItem Minutes100ToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _ToolStripMenuItem4;
+				return _Minutes100ToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_ToolStripMenuItem4 != null)
+				if (_Minutes100ToolStripMenuItem != null)
 				{
-					_ToolStripMenuItem4.Click -= ToolStripMenuItem4_Click;
+					_Minutes100ToolStripMenuItem.Click -= Minutes100ToolStripMenuItem_Click;
 				}
-				_ToolStripMenuItem4 = value;
-				if (_ToolStripMenuItem4 != null)
+				_Minutes100ToolStripMenuItem = value;
+				if (_Minutes100ToolStripMenuItem != null)
 				{
-					_ToolStripMenuItem4.Click += ToolStripMenuItem4_Click;
+					_Minutes100ToolStripMenuItem.Click += Minutes100ToolStripMenuItem_Click;
 				}
 			}
 		}
-		internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem2
+		internal virtual System.Windows.Forms.ToolStripMenuItem HelpToolStripMenuItem
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _HelpToolStripMenuItem2;
+				return _HelpToolStripMenuItem;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				_HelpToolStripMenuItem2 = value;
+				_HelpToolStripMenuItem = value;
 			}
 		}
 		internal virtual System.Windows.Forms.ToolStripMenuItem TimeInControlBoxToolStripMenuItem

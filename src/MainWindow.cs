@@ -68,12 +68,12 @@ namespace selririx
 			this.clicked_start();
 		}
 
-		private void ToolStripMenuItem3_Click(object sender, EventArgs e)
+		private void Minutes60ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			this.clicked_60();
 		}
 
-		private void ToolStripMenuItem4_Click(object sender, EventArgs e)
+		private void Minutes100ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			this.clicked_100();
 		}
@@ -128,8 +128,8 @@ namespace selririx
 						this.Finished = 1;
 						this.Started = 0;
 						this.StartToolStripMenuItem.Enabled = true;
-						this.ToolStripMenuItem3.Enabled = true;
-						this.ToolStripMenuItem4.Enabled = true;
+						this.Minutes60ToolStripMenuItem.Enabled = true;
+						this.Minutes100ToolStripMenuItem.Enabled = true;
 					}
 					if (this.Finished != 1)
 					{
@@ -407,7 +407,7 @@ namespace selririx
 			My.MyProject.Forms.Splash.Visible = true;
 		}
 
-		private void ExitToolStripMenuItem3_Click(object sender, EventArgs e)
+		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
@@ -489,8 +489,8 @@ namespace selririx
 					this.RedLight.Visible = true;
 					this.Minute10.Visible = true;
 					this.StartToolStripMenuItem.Enabled = false;
-					this.ToolStripMenuItem3.Enabled = false;
-					this.ToolStripMenuItem4.Enabled = false;
+					this.Minutes60ToolStripMenuItem.Enabled = false;
+					this.Minutes100ToolStripMenuItem.Enabled = false;
 				}
 				this.Started = 1;
 				this.Timer1.Enabled = true;
@@ -523,8 +523,8 @@ namespace selririx
 				this.YellowLight.Visible = false;
 				this.Text = "The Virtual Shot Caller - OFF";
 				this.StartToolStripMenuItem.Enabled = false;
-				this.ToolStripMenuItem3.Enabled = false;
-				this.ToolStripMenuItem4.Enabled = false;
+				this.Minutes60ToolStripMenuItem.Enabled = false;
+				this.Minutes100ToolStripMenuItem.Enabled = false;
 				this.Minute10.Visible = false;
 				this.Minute11.Visible = false;
 				this.Minute12.Visible = false;
@@ -559,8 +559,8 @@ namespace selririx
 			this.YellowLight.Visible = false;
 			this.Text = "Select 60/100 then press Start";
 			this.StartToolStripMenuItem.Enabled = true;
-			this.ToolStripMenuItem3.Enabled = true;
-			this.ToolStripMenuItem4.Enabled = true;
+			this.Minutes60ToolStripMenuItem.Enabled = true;
+			this.Minutes100ToolStripMenuItem.Enabled = true;
 		}
 
 		/// <summary>

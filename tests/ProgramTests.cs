@@ -26,7 +26,7 @@ namespace selririx.Tests
 		public void Help_menu_item_opens_its_form_again_after_it_was_closed(string item)
 		{
 			Tick(this.Window.Timer2, 6);
-			ToolStripMenuItem menuItem = (ToolStripMenuItem)this.Window.HelpToolStripMenuItem2.DropDownItems[item];
+			ToolStripMenuItem menuItem = (ToolStripMenuItem)this.Window.HelpToolStripMenuItem.DropDownItems[item];
 			Func<Form> form = () => item == "AboutToolStripMenuItem" ? (Form)My.MyProject.Forms.about : My.MyProject.Forms.help_screen;
 			menuItem.PerformClick();
 			Form first = form();
@@ -42,7 +42,7 @@ namespace selririx.Tests
 		public void File_Exit_closes_the_window()
 		{
 			Tick(this.Window.Timer2, 6);
-			this.Window.ExitToolStripMenuItem3.PerformClick();
+			this.Window.ExitToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.IsDisposed);
 		}
 	}

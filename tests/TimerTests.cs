@@ -33,7 +33,7 @@ namespace selririx.Tests
 			this.Window.OnButton.PerformClick();
 			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
 			Assert.True(this.Window.Light60.Visible);
-			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.ToolStripMenuItem3.Enabled && this.Window.ToolStripMenuItem4.Enabled);
+			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.Minutes60ToolStripMenuItem.Enabled && this.Window.Minutes100ToolStripMenuItem.Enabled);
 			this.Window.StartButton.PerformClick();
 			Tick(this.Window.Timer1, 65);
 			this.Window.OnToolStripMenuItem.PerformClick();
@@ -52,7 +52,7 @@ namespace selririx.Tests
 			this.Window.Button100.PerformClick();
 			Assert.False(this.Window.Light100.Visible);
 			this.Window.OnButton.PerformClick();
-			this.Window.ToolStripMenuItem4.PerformClick();
+			this.Window.Minutes100ToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.Light100.Visible);
 			Assert.False(this.Window.Light60.Visible);
 			this.Window.Button60.PerformClick();
@@ -76,7 +76,7 @@ namespace selririx.Tests
 			Assert.True(this.Window.Timer1.Enabled);
 			AssertLit(this.Window.RedLight);
 			Assert.True(this.Window.Minute10.Visible);
-			Assert.False(this.Window.StartToolStripMenuItem.Enabled || this.Window.ToolStripMenuItem3.Enabled || this.Window.ToolStripMenuItem4.Enabled);
+			Assert.False(this.Window.StartToolStripMenuItem.Enabled || this.Window.Minutes60ToolStripMenuItem.Enabled || this.Window.Minutes100ToolStripMenuItem.Enabled);
 		}
 
 		[Fact]
@@ -131,13 +131,13 @@ namespace selririx.Tests
 				AssertLit(light);
 				Tick(this.Window.Timer3);
 			}
-			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.ToolStripMenuItem3.Enabled && this.Window.ToolStripMenuItem4.Enabled);
+			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.Minutes60ToolStripMenuItem.Enabled && this.Window.Minutes100ToolStripMenuItem.Enabled);
 			this.Window.StartToolStripMenuItem.PerformClick();
 			Assert.False(this.Window.Timer3.Enabled);
 			Assert.False(this.Window.Timer1.Enabled);
 			Assert.Equal(new[] { this.Window.Light60 }, this.VisiblePictures());
 			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
-			this.Window.ToolStripMenuItem4.PerformClick();
+			this.Window.Minutes100ToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.Light100.Visible);
 			this.Window.StartToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.Timer1.Enabled);
