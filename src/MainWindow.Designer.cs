@@ -21,8 +21,8 @@ namespace selririx
 		private System.Windows.Forms.Button _Button100;
 		[AccessedThroughProperty("Button60")]
 		private System.Windows.Forms.Button _Button60;
-		[AccessedThroughProperty("Timer1")]
-		private System.Windows.Forms.Timer _Timer1;
+		[AccessedThroughProperty("GameTimer")]
+		private System.Windows.Forms.Timer _GameTimer;
 		[AccessedThroughProperty("RedLight")]
 		private System.Windows.Forms.PictureBox _RedLight;
 		[AccessedThroughProperty("YellowLight")]
@@ -41,8 +41,8 @@ namespace selririx
 		private System.Windows.Forms.ToolStripMenuItem _ButtonsToolStripMenuItem;
 		[AccessedThroughProperty("OptionsToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _OptionsToolStripMenuItem;
-		[AccessedThroughProperty("Timer2")]
-		private System.Windows.Forms.Timer _Timer2;
+		[AccessedThroughProperty("SplashTimer")]
+		private System.Windows.Forms.Timer _SplashTimer;
 		[AccessedThroughProperty("Minute10")]
 		private System.Windows.Forms.PictureBox _Minute10;
 		[AccessedThroughProperty("Minute11")]
@@ -105,8 +105,8 @@ namespace selririx
 		private System.Windows.Forms.ToolStripMenuItem _PowerHourToolStripMenuItem;
 		[AccessedThroughProperty("AboutToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _AboutToolStripMenuItem;
-		[AccessedThroughProperty("Timer3")]
-		private System.Windows.Forms.Timer _Timer3;
+		[AccessedThroughProperty("FlashTimer")]
+		private System.Windows.Forms.Timer _FlashTimer;
 		[AccessedThroughProperty("NoneToolStripMenuItem")]
 		private System.Windows.Forms.ToolStripMenuItem _NoneToolStripMenuItem;
 		[AccessedThroughProperty("ExclamationToolStripMenuItem")]
@@ -141,7 +141,7 @@ namespace selririx
 			OnButton = new System.Windows.Forms.Button();
 			Button100 = new System.Windows.Forms.Button();
 			Button60 = new System.Windows.Forms.Button();
-			Timer1 = new System.Windows.Forms.Timer(components);
+			GameTimer = new System.Windows.Forms.Timer(components);
 			RedLight = new System.Windows.Forms.PictureBox();
 			YellowLight = new System.Windows.Forms.PictureBox();
 			GreenLight = new System.Windows.Forms.PictureBox();
@@ -165,7 +165,7 @@ namespace selririx
 			HelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			PowerHourToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			Timer2 = new System.Windows.Forms.Timer(components);
+			SplashTimer = new System.Windows.Forms.Timer(components);
 			Minute10 = new System.Windows.Forms.PictureBox();
 			Minute11 = new System.Windows.Forms.PictureBox();
 			Minute12 = new System.Windows.Forms.PictureBox();
@@ -187,7 +187,7 @@ namespace selririx
 			Minute21 = new System.Windows.Forms.PictureBox();
 			Minute20 = new System.Windows.Forms.PictureBox();
 			Minute31 = new System.Windows.Forms.PictureBox();
-			Timer3 = new System.Windows.Forms.Timer(components);
+			FlashTimer = new System.Windows.Forms.Timer(components);
 			LinkLabel1 = new System.Windows.Forms.LinkLabel();
 			((System.ComponentModel.ISupportInitialize )RedLight).BeginInit();
 			((System.ComponentModel.ISupportInitialize )YellowLight).BeginInit();
@@ -254,9 +254,9 @@ namespace selririx
 			this.Button60.TabIndex = 5;
 			this.Button60.UseVisualStyleBackColor = false;
 			// 
-			// Timer1
+			// GameTimer
 			// 
-			this.Timer1.Interval = 1000;
+			this.GameTimer.Interval = 1000;
 			// 
 			// RedLight
 			// 
@@ -438,10 +438,10 @@ namespace selririx
 			this.AboutToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
 			this.AboutToolStripMenuItem.Text = "About";
 			// 
-			// Timer2
+			// SplashTimer
 			// 
-			this.Timer2.Enabled = true;
-			this.Timer2.Interval = 1000;
+			this.SplashTimer.Enabled = true;
+			this.SplashTimer.Interval = 1000;
 			// 
 			// Minute10
 			// 
@@ -653,9 +653,9 @@ namespace selririx
 			this.Minute31.TabStop = false;
 			this.Minute31.Visible = false;
 			// 
-			// Timer3
+			// FlashTimer
 			// 
-			this.Timer3.Interval = 500;
+			this.FlashTimer.Interval = 500;
 			// 
 			// LinkLabel1
 			// 
@@ -829,24 +829,24 @@ namespace selririx
 				}
 			}
 		}
-		public virtual System.Windows.Forms.Timer Timer1
+		public virtual System.Windows.Forms.Timer GameTimer
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _Timer1;
+				return _GameTimer;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_Timer1 != null)
+				if (_GameTimer != null)
 				{
-					_Timer1.Tick -= Timer1_Tick;
+					_GameTimer.Tick -= GameTimer_Tick;
 				}
-				_Timer1 = value;
-				if (_Timer1 != null)
+				_GameTimer = value;
+				if (_GameTimer != null)
 				{
-					_Timer1.Tick += Timer1_Tick;
+					_GameTimer.Tick += GameTimer_Tick;
 				}
 			}
 		}
@@ -967,24 +967,24 @@ namespace selririx
 				_OptionsToolStripMenuItem = value;
 			}
 		}
-		internal virtual System.Windows.Forms.Timer Timer2
+		internal virtual System.Windows.Forms.Timer SplashTimer
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _Timer2;
+				return _SplashTimer;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_Timer2 != null)
+				if (_SplashTimer != null)
 				{
-					_Timer2.Tick -= Timer2_Tick;
+					_SplashTimer.Tick -= SplashTimer_Tick;
 				}
-				_Timer2 = value;
-				if (_Timer2 != null)
+				_SplashTimer = value;
+				if (_SplashTimer != null)
 				{
-					_Timer2.Tick += Timer2_Tick;
+					_SplashTimer.Tick += SplashTimer_Tick;
 				}
 			}
 		}
@@ -1447,24 +1447,24 @@ namespace selririx
 				}
 			}
 		}
-		internal virtual System.Windows.Forms.Timer Timer3
+		internal virtual System.Windows.Forms.Timer FlashTimer
 		{
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			get
 			{
-				return _Timer3;
+				return _FlashTimer;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode()]
 			set
 			{
-				if (_Timer3 != null)
+				if (_FlashTimer != null)
 				{
-					_Timer3.Tick -= Timer3_Tick;
+					_FlashTimer.Tick -= FlashTimer_Tick;
 				}
-				_Timer3 = value;
-				if (_Timer3 != null)
+				_FlashTimer = value;
+				if (_FlashTimer != null)
 				{
-					_Timer3.Tick += Timer3_Tick;
+					_FlashTimer.Tick += FlashTimer_Tick;
 				}
 			}
 		}

@@ -88,7 +88,7 @@ namespace selririx
 		/// also advances Minutes (total), Minutes1 (ones digit) and Minutes2 (tens digit). Example:
 		/// after the 600th tick Minutes is 10, Minutes1 is 0 and Minutes2 is 1.
 		/// </summary>
-		private void Timer1_Tick(object sender, EventArgs e)
+		private void GameTimer_Tick(object sender, EventArgs e)
 		{
 			checked
 			{
@@ -110,7 +110,7 @@ namespace selririx
 					if (this.Minutes == this.Duration)
 					{
 						this.Text = "DONE!!!";
-						this.Timer1.Enabled = false;
+						this.GameTimer.Enabled = false;
 						this.Started = 0;
 						this.RedLight.Visible = false;
 						this.Seconds = 0;
@@ -124,7 +124,7 @@ namespace selririx
 						this.Minute29.Visible = false;
 						this.Minute20.Visible = false;
 						this.Minute31.Visible = false;
-						this.Timer3.Enabled = true;
+						this.FlashTimer.Enabled = true;
 						this.Finished = 1;
 						this.Started = 0;
 						this.StartToolStripMenuItem.Enabled = true;
@@ -355,7 +355,7 @@ namespace selririx
 		/// Keeps the main window disabled behind the splash until the sixth one second tick, then
 		/// hides the splash and stops itself.
 		/// </summary>
-		private void Timer2_Tick(object sender, EventArgs e)
+		private void SplashTimer_Tick(object sender, EventArgs e)
 		{
 			checked
 			{
@@ -366,7 +366,7 @@ namespace selririx
 					My.MyProject.Forms.Splash.Visible = false;
 					My.MyProject.Forms.Splash.Enabled = false;
 					this.Counter = 0;
-					this.Timer2.Enabled = false;
+					this.SplashTimer.Enabled = false;
 				}
 			}
 		}
@@ -376,7 +376,7 @@ namespace selririx
 		/// red. A sound plays only when red turns to yellow. If no light is visible nothing
 		/// happens, which is why the end handling leaves RedLight hidden.
 		/// </summary>
-		private void Timer3_Tick(object sender, EventArgs e)
+		private void FlashTimer_Tick(object sender, EventArgs e)
 		{
 			if (this.RedLight.Visible)
 			{
@@ -399,7 +399,7 @@ namespace selririx
 		}
 
 		/// <summary>
-		/// The window stays disabled until Timer2 enables it again.
+		/// The window stays disabled until SplashTimer enables it again.
 		/// </summary>
 		private void MainWindow_Load(object sender, EventArgs e)
 		{
@@ -471,7 +471,7 @@ namespace selririx
 			{
 				if (this.Finished == 1)
 				{
-					this.Timer3.Enabled = false;
+					this.FlashTimer.Enabled = false;
 					this.RedLight.Visible = false;
 					this.YellowLight.Visible = false;
 					this.GreenLight.Visible = false;
@@ -483,7 +483,7 @@ namespace selririx
 					return;
 				}
 				// The red light, first digit and menu locking are set up only on the first start.
-				// A later press while Started is already 1 just enables Timer1 again.
+				// A later press while Started is already 1 just enables GameTimer again.
 				if (this.Started == 0)
 				{
 					this.RedLight.Visible = true;
@@ -493,7 +493,7 @@ namespace selririx
 					this.Minutes100ToolStripMenuItem.Enabled = false;
 				}
 				this.Started = 1;
-				this.Timer1.Enabled = true;
+				this.GameTimer.Enabled = true;
 			}
 		}
 
@@ -503,8 +503,8 @@ namespace selririx
 		/// </summary>
 		private void clicked_onoff()
 		{
-			this.Timer1.Enabled = false;
-			this.Timer3.Enabled = false;
+			this.GameTimer.Enabled = false;
+			this.FlashTimer.Enabled = false;
 			this.Seconds = 0;
 			this.Minutes = 0;
 			this.Minutes1 = 0;

@@ -7,17 +7,17 @@ namespace selririx.Tests
 	public class ProgramTests : WindowTest
 	{
 		[Fact]
-		public void Window_opens_disabled_behind_the_splash_until_the_sixth_Timer2_tick()
+		public void Window_opens_disabled_behind_the_splash_until_the_sixth_SplashTimer_tick()
 		{
 			Assert.False(this.Window.Enabled);
 			Assert.True(My.MyProject.Forms.Splash.Visible);
-			Tick(this.Window.Timer2, 5);
+			Tick(this.Window.SplashTimer, 5);
 			Assert.False(this.Window.Enabled);
 			Assert.True(My.MyProject.Forms.Splash.Visible);
-			Tick(this.Window.Timer2);
+			Tick(this.Window.SplashTimer);
 			Assert.True(this.Window.Enabled);
 			Assert.False(My.MyProject.Forms.Splash.Visible);
-			Assert.False(this.Window.Timer2.Enabled);
+			Assert.False(this.Window.SplashTimer.Enabled);
 		}
 
 		[Theory]
@@ -25,7 +25,7 @@ namespace selririx.Tests
 		[InlineData("AboutToolStripMenuItem")]
 		public void Help_menu_item_opens_its_form_again_after_it_was_closed(string item)
 		{
-			Tick(this.Window.Timer2, 6);
+			Tick(this.Window.SplashTimer, 6);
 			ToolStripMenuItem menuItem = (ToolStripMenuItem)this.Window.HelpToolStripMenuItem.DropDownItems[item];
 			Func<Form> form = () => item == "AboutToolStripMenuItem" ? (Form)My.MyProject.Forms.about : My.MyProject.Forms.help_screen;
 			menuItem.PerformClick();
@@ -41,7 +41,7 @@ namespace selririx.Tests
 		[Fact]
 		public void File_Exit_closes_the_window()
 		{
-			Tick(this.Window.Timer2, 6);
+			Tick(this.Window.SplashTimer, 6);
 			this.Window.ExitToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.IsDisposed);
 		}

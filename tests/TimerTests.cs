@@ -8,7 +8,7 @@ namespace selririx.Tests
 	{
 		public TimerTests()
 		{
-			Tick(this.Window.Timer2, 6);
+			Tick(this.Window.SplashTimer, 6);
 		}
 
 		private PictureBox[] VisiblePictures()
@@ -35,14 +35,14 @@ namespace selririx.Tests
 			Assert.True(this.Window.Light60.Visible);
 			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.Minutes60ToolStripMenuItem.Enabled && this.Window.Minutes100ToolStripMenuItem.Enabled);
 			this.Window.StartButton.PerformClick();
-			Tick(this.Window.Timer1, 65);
+			Tick(this.Window.GameTimer, 65);
 			this.Window.OnToolStripMenuItem.PerformClick();
 			Assert.Equal("The Virtual Shot Caller - OFF", this.Window.Text);
-			Assert.False(this.Window.Timer1.Enabled);
+			Assert.False(this.Window.GameTimer.Enabled);
 			Assert.Empty(this.VisiblePictures());
 			Assert.False(this.Window.StartToolStripMenuItem.Enabled);
 			StartGame();
-			Tick(this.Window.Timer1);
+			Tick(this.Window.GameTimer);
 			Assert.Equal("00:01 - Running...   www.partytimer.example", this.Window.Text);
 		}
 
@@ -61,19 +61,19 @@ namespace selririx.Tests
 			this.Window.StartButton.PerformClick();
 			this.Window.Button100.PerformClick();
 			Assert.False(this.Window.Light100.Visible);
-			Tick(this.Window.Timer1, 3600);
-			Assert.False(this.Window.Timer1.Enabled);
+			Tick(this.Window.GameTimer, 3600);
+			Assert.False(this.Window.GameTimer.Enabled);
 		}
 
 		[Fact]
 		public void Start_shows_red_and_the_first_digit_and_locks_the_menu_only_while_on()
 		{
 			this.Window.StartButton.PerformClick();
-			Assert.False(this.Window.Timer1.Enabled);
+			Assert.False(this.Window.GameTimer.Enabled);
 			Assert.False(this.Window.RedLight.Visible);
 			this.Window.OnButton.PerformClick();
 			this.Window.StartToolStripMenuItem.PerformClick();
-			Assert.True(this.Window.Timer1.Enabled);
+			Assert.True(this.Window.GameTimer.Enabled);
 			AssertLit(this.Window.RedLight);
 			Assert.True(this.Window.Minute10.Visible);
 			Assert.False(this.Window.StartToolStripMenuItem.Enabled || this.Window.Minutes60ToolStripMenuItem.Enabled || this.Window.Minutes100ToolStripMenuItem.Enabled);
@@ -85,7 +85,7 @@ namespace selririx.Tests
 			StartGame();
 			for (int second = 1; second < 60; second++)
 			{
-				Tick(this.Window.Timer1);
+				Tick(this.Window.GameTimer);
 				AssertLit(second < 50 ? this.Window.RedLight : second < 57 ? this.Window.YellowLight : this.Window.GreenLight);
 				if (second == 7)
 				{
@@ -93,12 +93,12 @@ namespace selririx.Tests
 				}
 			}
 			Assert.Equal("00:59 - DRINK!...   www.partytimer.example", this.Window.Text);
-			Tick(this.Window.Timer1);
+			Tick(this.Window.GameTimer);
 			AssertLit(this.Window.RedLight);
 			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute11, this.Window.RedLight }, this.VisiblePictures());
-			Tick(this.Window.Timer1, 9 * 60 - 5);
+			Tick(this.Window.GameTimer, 9 * 60 - 5);
 			Assert.Equal("09:55 - Get Ready...   www.partytimer.example", this.Window.Text);
-			Tick(this.Window.Timer1, 5);
+			Tick(this.Window.GameTimer, 5);
 			Assert.Equal("10:00 - Running...   www.partytimer.example", this.Window.Text);
 			Assert.Equal(new[] { this.Window.Light60, this.Window.Minute10, this.Window.Minute21, this.Window.RedLight }, this.VisiblePictures());
 		}
@@ -111,12 +111,12 @@ namespace selririx.Tests
 			this.Window.OnButton.PerformClick();
 			(minutes == 100 ? this.Window.Button100 : this.Window.Button60).PerformClick();
 			this.Window.StartButton.PerformClick();
-			Tick(this.Window.Timer1, minutes * 60 - 1);
-			Assert.True(this.Window.Timer1.Enabled);
-			Assert.False(this.Window.Timer3.Enabled);
-			Tick(this.Window.Timer1);
-			Assert.False(this.Window.Timer1.Enabled);
-			Assert.True(this.Window.Timer3.Enabled);
+			Tick(this.Window.GameTimer, minutes * 60 - 1);
+			Assert.True(this.Window.GameTimer.Enabled);
+			Assert.False(this.Window.FlashTimer.Enabled);
+			Tick(this.Window.GameTimer);
+			Assert.False(this.Window.GameTimer.Enabled);
+			Assert.True(this.Window.FlashTimer.Enabled);
 			Assert.Equal("FINISHED! BUY THE REAL THING AT WWW.PARTYTIMER.EXAMPLE", this.Window.Text);
 			Assert.Equal(openings, this.Openings(openings));
 		}
@@ -125,24 +125,24 @@ namespace selririx.Tests
 		public void After_the_end_the_lights_flash_and_Start_clears_then_starts_a_new_game()
 		{
 			StartGame();
-			Tick(this.Window.Timer1, 3600);
+			Tick(this.Window.GameTimer, 3600);
 			foreach (PictureBox light in new[] { this.Window.RedLight, this.Window.YellowLight, this.Window.GreenLight, this.Window.RedLight })
 			{
 				AssertLit(light);
-				Tick(this.Window.Timer3);
+				Tick(this.Window.FlashTimer);
 			}
 			Assert.True(this.Window.StartToolStripMenuItem.Enabled && this.Window.Minutes60ToolStripMenuItem.Enabled && this.Window.Minutes100ToolStripMenuItem.Enabled);
 			this.Window.StartToolStripMenuItem.PerformClick();
-			Assert.False(this.Window.Timer3.Enabled);
-			Assert.False(this.Window.Timer1.Enabled);
+			Assert.False(this.Window.FlashTimer.Enabled);
+			Assert.False(this.Window.GameTimer.Enabled);
 			Assert.Equal(new[] { this.Window.Light60 }, this.VisiblePictures());
 			Assert.Equal("Select 60/100 then press Start", this.Window.Text);
 			this.Window.Minutes100ToolStripMenuItem.PerformClick();
 			Assert.True(this.Window.Light100.Visible);
 			this.Window.StartToolStripMenuItem.PerformClick();
-			Assert.True(this.Window.Timer1.Enabled);
+			Assert.True(this.Window.GameTimer.Enabled);
 			AssertLit(this.Window.RedLight);
-			Tick(this.Window.Timer1);
+			Tick(this.Window.GameTimer);
 			Assert.Equal("00:01 - Running...   www.partytimer.example", this.Window.Text);
 		}
 
@@ -151,7 +151,7 @@ namespace selririx.Tests
 		{
 			this.Window.TimeInControlBoxToolStripMenuItem.PerformClick();
 			StartGame();
-			Tick(this.Window.Timer1, 58);
+			Tick(this.Window.GameTimer, 58);
 			Assert.Equal("Running...  www.partytimer.example", this.Window.Text);
 		}
 

@@ -8,7 +8,7 @@ namespace selririx.Tests
 		[Fact]
 		public void Link_click_opens_the_site_once()
 		{
-			Tick(this.Window.Timer2, 6);
+			Tick(this.Window.SplashTimer, 6);
 			typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(this.Window.LinkLabel1, new object[] { new LinkLabelLinkClickedEventArgs(this.Window.LinkLabel1.Links[0]) });
 			Assert.Equal(1, this.Openings(1));
