@@ -433,8 +433,7 @@ namespace selririx
 		private void open_website()
 		{
 			Process process = new Process();
-			string fileName = "www.drinktimer.example";
-			process.StartInfo.FileName = fileName;
+			process.StartInfo.FileName = "www.drinktimer.example";
 			process.Start();
 		}
 
